@@ -52,6 +52,47 @@ namespace 设鬼便签 {
         [DllImport("kernel32", EntryPoint = "WritePrivateProfileStringA", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
         private static extern int WritePrivateProfileString([MarshalAs(UnmanagedType.VBByRefStr)] ref string lpAppName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpKeyName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpString, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpFileName);
 
+        private void Form1_Load(object sender, EventArgs e) {
+            SetClassLong((int)Handle, GCL_STYLE, GetClassLong((int)Handle, GCL_STYLE) | CS_DROPSHADOW);
+            if (!System.IO.Directory.Exists(fpath)) {
+                System.IO.Directory.CreateDirectory(fpath);
+            }
+
+            if (System.IO.File.Exists(fpath + @"\Mon.xaml")) {
+                RichTextBox1.LoadFile(fpath + @"\Mon.xaml");
+            }
+
+            if (System.IO.File.Exists(fpath + @"\Tues.xaml")) {
+                RichTextBox2.LoadFile(fpath + @"\Tues.xaml");
+            }
+
+            if (System.IO.File.Exists(fpath + @"\Wed.xaml")) {
+                RichTextBox3.LoadFile(fpath + @"\Wed.xaml");
+            }
+
+            if (System.IO.File.Exists(fpath + @"\Thur.xaml")) {
+                RichTextBox4.LoadFile(fpath + @"\Thur.xaml");
+            }
+
+            if (System.IO.File.Exists(fpath + @"\Fri.xaml")) {
+                RichTextBox5.LoadFile(fpath + @"\Fri.xaml");
+            }
+
+            if (System.IO.File.Exists(fpath + @"\Sat.xaml")) {
+                RichTextBox6.LoadFile(fpath + @"\Sat.xaml");
+            }
+
+            if (System.IO.File.Exists(fpath + @"\Sun.xaml")) {
+                RichTextBox7.LoadFile(fpath + @"\Sun.xaml");
+            }
+
+            Button1_Click(Button1, EventArgs.Empty);
+            if (Operators.CompareString(GetINI("sgnotes", "on", "", Application.StartupPath + @"\sgnotes.ini"), "on", false) == 0) {
+                Button10.Tag = "http://www.notes-vendor.example/notes";
+                Button10.Visible = true;
+            }
+        }
+
         private void Form1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
             ReleaseCapture();
             SendMessageA((int)Handle, 161, 2, 0);
@@ -193,6 +234,42 @@ namespace 设鬼便签 {
         private void RichTextBox1_TextChanged(object sender, EventArgs e) {
             if (RichTextBox1.Focus() & RichTextBox1.Visible & !(Operators.CompareString(RichTextBox1.Text, "", false) == 0)) {
                 RichTextBox1.SaveFile(fpath + @"\Mon.xaml");
+            }
+        }
+
+        private void RichTextBox2_TextChanged(object sender, EventArgs e) {
+            if (RichTextBox2.Focus() & RichTextBox2.Visible & !(Operators.CompareString(RichTextBox2.Text, "", false) == 0)) {
+                RichTextBox2.SaveFile(fpath + @"\Tues.xaml");
+            }
+        }
+
+        private void RichTextBox3_TextChanged(object sender, EventArgs e) {
+            if (RichTextBox3.Focus() & RichTextBox3.Visible & !(Operators.CompareString(RichTextBox3.Text, "", false) == 0)) {
+                RichTextBox3.SaveFile(fpath + @"\Wed.xaml");
+            }
+        }
+
+        private void RichTextBox4_TextChanged(object sender, EventArgs e) {
+            if (RichTextBox4.Focus() & RichTextBox4.Visible & !(Operators.CompareString(RichTextBox4.Text, "", false) == 0)) {
+                RichTextBox4.SaveFile(fpath + @"\Thur.xaml");
+            }
+        }
+
+        private void RichTextBox5_TextChanged(object sender, EventArgs e) {
+            if (RichTextBox5.Focus() & RichTextBox5.Visible & !(Operators.CompareString(RichTextBox5.Text, "", false) == 0)) {
+                RichTextBox5.SaveFile(fpath + @"\Fri.xaml");
+            }
+        }
+
+        private void RichTextBox6_TextChanged(object sender, EventArgs e) {
+            if (RichTextBox6.Focus() & RichTextBox6.Visible & !(Operators.CompareString(RichTextBox6.Text, "", false) == 0)) {
+                RichTextBox6.SaveFile(fpath + @"\Sat.xaml");
+            }
+        }
+
+        private void RichTextBox7_TextChanged(object sender, EventArgs e) {
+            if (RichTextBox7.Focus() & RichTextBox7.Visible & !(Operators.CompareString(RichTextBox7.Text, "", false) == 0)) {
+                RichTextBox7.SaveFile(fpath + @"\Sun.xaml");
             }
         }
 
