@@ -88,15 +88,12 @@ namespace sgnotes.Tests {
         [Fact]
         public void IniOn_ShortensThePanelAndShowsTheVendorLink() {
             int panelWithout, panelWith;
-            // Mono scales the form after the constructor's Form1_SizeChanged, so each form is resized once more.
             using (var form = Shown()) {
-                form.Height = 500;
                 panelWithout = form.Panel1.Height;
                 Assert.False(form.Button10.Visible);
             }
             File.WriteAllText(Ini, "[sgnotes]\r\non=on\r\n");
             using (var form = Shown()) {
-                form.Height = 500;
                 panelWith = form.Panel1.Height;
                 Assert.True(form.Button10.Visible);
                 Assert.Equal("http://www.notes-vendor.example/notes", form.Button10.Tag);
