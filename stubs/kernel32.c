@@ -65,9 +65,10 @@ int GetPrivateProfileStringA(const char *section, const char *key, const char *d
             found = value_of(line, key);
     }
     const char *value = found ? found : def;
-    int n = size > 0 ? (int)strlen(value) : 0;
-    if (n > size - 1) n = size - 1;
+    int n = 0;
     if (size > 0) {
+        n = (int)strlen(value);
+        if (n > size - 1) n = size - 1;
         memcpy(buffer, value, n);
         buffer[n] = 0;
     }
