@@ -29,6 +29,10 @@ namespace sgnotes.Tests {
             return form;
         }
 
+        static RichTextBox[] Notes(Form1 form) {
+            return new[] { form.RichTextBox1, form.RichTextBox2, form.RichTextBox3, form.RichTextBox4, form.RichTextBox5, form.RichTextBox6, form.RichTextBox7 };
+        }
+
         static void Raise(Control control, string method, EventArgs e) {
             typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
@@ -52,7 +56,7 @@ namespace sgnotes.Tests {
         public void DayButton_ShowsOnlyItsNoteInItsColour() {
             using (var form = Shown()) {
                 var buttons = new[] { form.Button1, form.Button2, form.Button3, form.Button4, form.Button5, form.Button6, form.Button7 };
-                var notes = new[] { form.RichTextBox1, form.RichTextBox2, form.RichTextBox3, form.RichTextBox4, form.RichTextBox5, form.RichTextBox6, form.RichTextBox7 };
+                var notes = Notes(form);
                 for (int day = 6; day >= 0; day--) {
                     buttons[day].PerformClick();
                     Assert.Equal(buttons[day].BackColor, form.Panel1.BackColor);
@@ -109,8 +113,7 @@ namespace sgnotes.Tests {
             File.WriteAllText(Path.Combine(Backup, "Fri.xaml"), "friday note");
             using (var form = Shown()) {
                 Assert.Equal("friday note", form.RichTextBox5.Text.TrimEnd());
-                Assert.Equal(new[] { true, false, false, false, false, false, false },
-                    new[] { form.RichTextBox1, form.RichTextBox2, form.RichTextBox3, form.RichTextBox4, form.RichTextBox5, form.RichTextBox6, form.RichTextBox7 }.Select(b => b.Visible));
+                Assert.Equal(new[] { true, false, false, false, false, false, false }, Notes(form).Select(b => b.Visible));
             }
         }
 
