@@ -232,43 +232,43 @@ namespace 设鬼便签 {
         }
 
         private void RichTextBox1_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox1.Focus() & RichTextBox1.Visible & !(Operators.CompareString(RichTextBox1.Text, "", false) == 0)) {
+            if (RichTextBox1.Focused & RichTextBox1.Visible & !(Operators.CompareString(RichTextBox1.Text, "", false) == 0)) {
                 RichTextBox1.SaveFile(fpath + @"\Mon.xaml");
             }
         }
 
         private void RichTextBox2_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox2.Focus() & RichTextBox2.Visible & !(Operators.CompareString(RichTextBox2.Text, "", false) == 0)) {
+            if (RichTextBox2.Focused & RichTextBox2.Visible & !(Operators.CompareString(RichTextBox2.Text, "", false) == 0)) {
                 RichTextBox2.SaveFile(fpath + @"\Tues.xaml");
             }
         }
 
         private void RichTextBox3_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox3.Focus() & RichTextBox3.Visible & !(Operators.CompareString(RichTextBox3.Text, "", false) == 0)) {
+            if (RichTextBox3.Focused & RichTextBox3.Visible & !(Operators.CompareString(RichTextBox3.Text, "", false) == 0)) {
                 RichTextBox3.SaveFile(fpath + @"\Wed.xaml");
             }
         }
 
         private void RichTextBox4_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox4.Focus() & RichTextBox4.Visible & !(Operators.CompareString(RichTextBox4.Text, "", false) == 0)) {
+            if (RichTextBox4.Focused & RichTextBox4.Visible & !(Operators.CompareString(RichTextBox4.Text, "", false) == 0)) {
                 RichTextBox4.SaveFile(fpath + @"\Thur.xaml");
             }
         }
 
         private void RichTextBox5_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox5.Focus() & RichTextBox5.Visible & !(Operators.CompareString(RichTextBox5.Text, "", false) == 0)) {
+            if (RichTextBox5.Focused & RichTextBox5.Visible & !(Operators.CompareString(RichTextBox5.Text, "", false) == 0)) {
                 RichTextBox5.SaveFile(fpath + @"\Fri.xaml");
             }
         }
 
         private void RichTextBox6_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox6.Focus() & RichTextBox6.Visible & !(Operators.CompareString(RichTextBox6.Text, "", false) == 0)) {
+            if (RichTextBox6.Focused & RichTextBox6.Visible & !(Operators.CompareString(RichTextBox6.Text, "", false) == 0)) {
                 RichTextBox6.SaveFile(fpath + @"\Sat.xaml");
             }
         }
 
         private void RichTextBox7_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox7.Focus() & RichTextBox7.Visible & !(Operators.CompareString(RichTextBox7.Text, "", false) == 0)) {
+            if (RichTextBox7.Focused & RichTextBox7.Visible & !(Operators.CompareString(RichTextBox7.Text, "", false) == 0)) {
                 RichTextBox7.SaveFile(fpath + @"\Sun.xaml");
             }
         }

@@ -121,8 +121,13 @@ namespace sgnotes.Tests {
         public void Typing_SavesTheShownDayAndAnEmptyBoxKeepsTheFile() {
             using (var form = Shown()) {
                 form.Button3.PerformClick();
-                form.RichTextBox3.Text = "wednesday note";
                 var file = Path.Combine(Backup, "Wed.xaml");
+                form.RichTextBox3.Text = "set by the program";
+                Assert.False(File.Exists(file));
+                Assert.False(form.RichTextBox3.Focused);
+                form.RichTextBox3.Focus();
+                Application.DoEvents();
+                form.RichTextBox3.Text = "wednesday note";
                 Assert.Equal("wednesday note", File.ReadAllText(file).TrimEnd());
                 form.RichTextBox3.Text = "";
                 Assert.Equal("wednesday note", File.ReadAllText(file).TrimEnd());
