@@ -27,15 +27,13 @@ namespace 设鬼便签 {
 
         }
         public string GetINI(string Section, string AppName, string lpDefault, string FileName) {
-            string strValue = default;
-            strValue = Strings.LSet(strValue, 256);
+            string strValue = Strings.LSet("", 256);
             GetPrivateProfileString(ref Section, ref AppName, ref lpDefault, ref strValue, Strings.Len(strValue), ref FileName);
             return Strings.Left(strValue, Strings.InStr(strValue, "\0", CompareMethod.Binary) - 1);
         }
 
         public long WriteINI(string Section, string AppName, string lpDefault, string FileName) {
-            long functionReturnValue = WritePrivateProfileString(ref Section, ref AppName, ref lpDefault, ref FileName);
-            return functionReturnValue;
+            return WritePrivateProfileString(ref Section, ref AppName, ref lpDefault, ref FileName);
         }
 
         [DllImport("user32", EntryPoint = "GetClassLongA", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
@@ -188,9 +186,7 @@ namespace 设鬼便签 {
         }
 
         private void Form1_SizeChanged(object sender, EventArgs e) {
-            string ss;
-            ss = GetINI("sgnotes", "on", "", Application.StartupPath + @"\sgnotes.ini");
-            if (Operators.CompareString(ss, "on", false) == 0) {
+            if (Operators.CompareString(GetINI("sgnotes", "on", "", Application.StartupPath + @"\sgnotes.ini"), "on", false) == 0) {
                 Panel1.Height = Height - 155;
             } else {
                 Panel1.Height = Height - 133;
