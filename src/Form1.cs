@@ -13,7 +13,7 @@ namespace 设鬼便签 {
         private const int GCL_STYLE = -26;
 
         [DllImport("user32", EntryPoint = "SendMessageA", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-        public static extern bool SendMessageA(int hWnd, int Msg, int wParam, int IParam);
+        public static extern bool SendMessageA(int hWnd, int Msg, int wParam, int lParam);
 
         [DllImport("user32", EntryPoint = "ReleaseCapture", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
         public static extern bool ReleaseCapture();
@@ -26,14 +26,14 @@ namespace 设鬼便签 {
             InitializeComponent();
 
         }
-        public string GetINI(string Section, string AppName, string lpDefault, string FileName) {
+        public string GetINI(string Section, string KeyName, string lpDefault, string FileName) {
             string strValue = Strings.LSet("", 256);
-            GetPrivateProfileString(ref Section, ref AppName, ref lpDefault, ref strValue, Strings.Len(strValue), ref FileName);
+            GetPrivateProfileString(ref Section, ref KeyName, ref lpDefault, ref strValue, Strings.Len(strValue), ref FileName);
             return Strings.Left(strValue, Strings.InStr(strValue, "\0", CompareMethod.Binary) - 1);
         }
 
-        public long WriteINI(string Section, string AppName, string lpDefault, string FileName) {
-            return WritePrivateProfileString(ref Section, ref AppName, ref lpDefault, ref FileName);
+        public long WriteINI(string Section, string KeyName, string Value, string FileName) {
+            return WritePrivateProfileString(ref Section, ref KeyName, ref Value, ref FileName);
         }
 
         [DllImport("user32", EntryPoint = "GetClassLongA", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
