@@ -85,7 +85,7 @@ namespace 设鬼便签 {
             }
 
             Button1_Click(Button1, EventArgs.Empty);
-            if (Operators.CompareString(GetINI("sgnotes", "on", "", Application.StartupPath + @"\sgnotes.ini"), "on", false) == 0) {
+            if (GetINI("sgnotes", "on", "", Application.StartupPath + @"\sgnotes.ini") == "on") {
                 Button10.Tag = "http://www.notes-vendor.example/notes";
                 Button10.Visible = true;
             }
@@ -186,7 +186,7 @@ namespace 设鬼便签 {
         }
 
         private void Form1_SizeChanged(object sender, EventArgs e) {
-            if (Operators.CompareString(GetINI("sgnotes", "on", "", Application.StartupPath + @"\sgnotes.ini"), "on", false) == 0) {
+            if (GetINI("sgnotes", "on", "", Application.StartupPath + @"\sgnotes.ini") == "on") {
                 Panel1.Height = Height - 155;
             } else {
                 Panel1.Height = Height - 133;
@@ -228,43 +228,43 @@ namespace 设鬼便签 {
         }
 
         private void RichTextBox1_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox1.Focused & RichTextBox1.Visible & !(Operators.CompareString(RichTextBox1.Text, "", false) == 0)) {
+            if (RichTextBox1.Focused && RichTextBox1.Visible && RichTextBox1.Text != "") {
                 RichTextBox1.SaveFile(fpath + @"\Mon.xaml");
             }
         }
 
         private void RichTextBox2_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox2.Focused & RichTextBox2.Visible & !(Operators.CompareString(RichTextBox2.Text, "", false) == 0)) {
+            if (RichTextBox2.Focused && RichTextBox2.Visible && RichTextBox2.Text != "") {
                 RichTextBox2.SaveFile(fpath + @"\Tues.xaml");
             }
         }
 
         private void RichTextBox3_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox3.Focused & RichTextBox3.Visible & !(Operators.CompareString(RichTextBox3.Text, "", false) == 0)) {
+            if (RichTextBox3.Focused && RichTextBox3.Visible && RichTextBox3.Text != "") {
                 RichTextBox3.SaveFile(fpath + @"\Wed.xaml");
             }
         }
 
         private void RichTextBox4_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox4.Focused & RichTextBox4.Visible & !(Operators.CompareString(RichTextBox4.Text, "", false) == 0)) {
+            if (RichTextBox4.Focused && RichTextBox4.Visible && RichTextBox4.Text != "") {
                 RichTextBox4.SaveFile(fpath + @"\Thur.xaml");
             }
         }
 
         private void RichTextBox5_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox5.Focused & RichTextBox5.Visible & !(Operators.CompareString(RichTextBox5.Text, "", false) == 0)) {
+            if (RichTextBox5.Focused && RichTextBox5.Visible && RichTextBox5.Text != "") {
                 RichTextBox5.SaveFile(fpath + @"\Fri.xaml");
             }
         }
 
         private void RichTextBox6_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox6.Focused & RichTextBox6.Visible & !(Operators.CompareString(RichTextBox6.Text, "", false) == 0)) {
+            if (RichTextBox6.Focused && RichTextBox6.Visible && RichTextBox6.Text != "") {
                 RichTextBox6.SaveFile(fpath + @"\Sat.xaml");
             }
         }
 
         private void RichTextBox7_TextChanged(object sender, EventArgs e) {
-            if (RichTextBox7.Focused & RichTextBox7.Visible & !(Operators.CompareString(RichTextBox7.Text, "", false) == 0)) {
+            if (RichTextBox7.Focused && RichTextBox7.Visible && RichTextBox7.Text != "") {
                 RichTextBox7.SaveFile(fpath + @"\Sun.xaml");
             }
         }
