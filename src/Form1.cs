@@ -1,9 +1,7 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 
 namespace 设鬼便签 {
@@ -218,7 +216,7 @@ namespace 设鬼便签 {
         }
 
         private void Button10_Click(object sender, EventArgs e) {
-            NewLateBinding.LateCall(null, typeof(System.Diagnostics.Process), "Start", new object[] { Button10.Tag }, null, null, new bool[] { true }, true);
+            System.Diagnostics.Process.Start((string)Button10.Tag);
         }
 
         private void RichTextBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
